@@ -1,7 +1,5 @@
  namespace System.Globalization
 {
-	using System.Properties;
-
 	/// <summary>
 	/// Marks whether a pattern is meant for writing output or reading input.
 	/// </summary>

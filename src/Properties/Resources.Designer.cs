@@ -5,7 +5,6 @@
 	using System.Diagnostics;
 	using System.Globalization;
 	using System.Resources;
-	using System.Runtime.CompilerServices;
 
 	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0"), DebuggerNonUserCode]
 	internal class Resources
